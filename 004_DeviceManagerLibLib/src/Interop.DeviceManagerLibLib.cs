@@ -162,6 +162,61 @@ namespace DeviceManagerLibLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(22)]
         void playLocalWaveFile(int playDeviceId, [MarshalAs(UnmanagedType.BStr)] ref string waveFile, int playAsSync, int loop, int loopInterval);
     }
+    /// <summary>
+    /// Outgoing dispatch interface of the control. It declares no events, so both sinks implement
+    /// it with no members; its id is the one the event provider's Init asks the connection point
+    /// container for.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("65FC5068-92C0-4A89-B5E8-213ADFD4CD48"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DDeviceManagerLibEvents
+    {
+    }
+
+    /// <summary>
+    /// Event interface of the coclass, tied to the provider that opens the connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DDeviceManagerLibEvents), typeof(_DDeviceManagerLibEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DDeviceManagerLibEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface: `new DeviceManagerLib()` creates DeviceManagerLibClass.
+    /// </summary>
+    [ComImport, Guid("E581D64F-E46F-4829-920E-921ED7302DF6"), CoClass(typeof(DeviceManagerLibClass))]
+    public interface DeviceManagerLib : _DDeviceManagerLib, _DDeviceManagerLibEvents_Event
+    {
+    }
+
+    internal sealed partial class _DDeviceManagerLibEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises each sink helper by its cookie and releases the connection point; Dispose
+        /// runs it through reflection.
+        /// </summary>
+        ~_DDeviceManagerLibEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DDeviceManagerLibEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
