@@ -1,0 +1,49 @@
+using System.Runtime.InteropServices;
+
+namespace ValsaVia
+{
+	/// <summary>
+	/// The .NET events of the SIP core, one per member of _DValteRelCoreLibEvents; the provider
+	/// joins each to the connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_DValteRelCoreLibEvents), typeof(_DValteRelCoreLibEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface _DValteRelCoreLibEvents_Event
+	{
+		event _DValteRelCoreLibEvents_registerSuccessEventHandler registerSuccess;
+		event _DValteRelCoreLibEvents_registerFailureEventHandler registerFailure;
+		event _DValteRelCoreLibEvents_inviteTryingEventHandler inviteTrying;
+		event _DValteRelCoreLibEvents_inviteRingingEventHandler inviteRinging;
+		event _DValteRelCoreLibEvents_inviteAnsweredEventHandler inviteAnswered;
+		event _DValteRelCoreLibEvents_inviteFailureEventHandler inviteFailure;
+		event _DValteRelCoreLibEvents_inviteClosedEventHandler inviteClosed;
+		event _DValteRelCoreLibEvents_inviteUpdatedEventHandler inviteUpdated;
+		event _DValteRelCoreLibEvents_inviteUasConnectedEventHandler inviteUasConnected;
+		event _DValteRelCoreLibEvents_inviteUacConnectedEventHandler inviteUacConnected;
+		event _DValteRelCoreLibEvents_inviteBeginForwardEventHandler inviteBeginForward;
+		event _DValteRelCoreLibEvents_remoteHoldEventHandler remoteHold;
+		event _DValteRelCoreLibEvents_remoteUnHoldEventHandler remoteUnHold;
+		event _DValteRelCoreLibEvents_transferTryingEventHandler transferTrying;
+		event _DValteRelCoreLibEvents_transferRingingEventHandler transferRinging;
+		event _DValteRelCoreLibEvents_PASVTransferSuccessEventHandler PASVTransferSuccess;
+		event _DValteRelCoreLibEvents_ACTVTransferSuccessEventHandler ACTVTransferSuccess;
+		event _DValteRelCoreLibEvents_ACTVTransferFailureEventHandler ACTVTransferFailure;
+		event _DValteRelCoreLibEvents_recvPagerMessageEventHandler recvPagerMessage;
+		event _DValteRelCoreLibEvents_sendPagerMessageFailureEventHandler sendPagerMessageFailure;
+		event _DValteRelCoreLibEvents_sendPagerMessageSuccessEventHandler sendPagerMessageSuccess;
+		event _DValteRelCoreLibEvents_arrivedSignalingEventHandler arrivedSignaling;
+		event _DValteRelCoreLibEvents_waitingVoiceMessageEventHandler waitingVoiceMessage;
+		event _DValteRelCoreLibEvents_waitingFaxMessageEventHandler waitingFaxMessage;
+		event _DValteRelCoreLibEvents_receivedDtmfToneEventHandler receivedDtmfTone;
+		event _DValteRelCoreLibEvents_presenceRecvSubscribeEventHandler presenceRecvSubscribe;
+		event _DValteRelCoreLibEvents_presenceContactOnlineEventHandler presenceContactOnline;
+		event _DValteRelCoreLibEvents_presenceContactOfflineEventHandler presenceContactOffline;
+		event _DValteRelCoreLibEvents_PASVTransferFailureEventHandler PASVTransferFailure;
+		event _DValteRelCoreLibEvents_receivedVideoStreamEventHandler receivedVideoStream;
+		event _DValteRelCoreLibEvents_inviteIncomingEventHandler inviteIncoming;
+		event _DValteRelCoreLibEvents_receivedAudioStreamEventHandler receivedAudioStream;
+		event _DValteRelCoreLibEvents_receivedOptionsEventHandler receivedOptions;
+		event _DValteRelCoreLibEvents_receivedInfoEventHandler receivedInfo;
+	}
+}
