@@ -370,6 +370,642 @@ namespace AxValsaVia {
         }
     }
 
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:arrivedSignaling
+    ///</summary>
+    public class _DValteRelCoreLibEvents_arrivedSignalingEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param signaling of the event
+        ///</summary>
+        public string signaling;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_arrivedSignalingEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_arrivedSignalingEvent(int sessionId, string signaling) {
+            this.sessionId = sessionId;
+            this.signaling = signaling;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteAnswered
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteAnsweredEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param reason of the event
+        ///</summary>
+        public string reason;
+
+        /// <summary>
+        /// Property to access param code of the event
+        ///</summary>
+        public int code;
+
+        /// <summary>
+        /// Property to access param hasVideo of the event
+        ///</summary>
+        public int hasVideo;
+
+        /// <summary>
+        /// Property to access param audioCodecName of the event
+        ///</summary>
+        public string audioCodecName;
+
+        /// <summary>
+        /// Property to access param videoCodecName of the event
+        ///</summary>
+        public string videoCodecName;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteAnsweredEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteAnsweredEvent(int sessionId, string reason, int code, int hasVideo, string audioCodecName, string videoCodecName) {
+            this.sessionId = sessionId;
+            this.reason = reason;
+            this.code = code;
+            this.hasVideo = hasVideo;
+            this.audioCodecName = audioCodecName;
+            this.videoCodecName = videoCodecName;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteBeginForward
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteBeginForwardEvent {
+
+        /// <summary>
+        /// Property to access param forwardingTo of the event
+        ///</summary>
+        public string forwardingTo;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteBeginForwardEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteBeginForwardEvent(string forwardingTo) {
+            this.forwardingTo = forwardingTo;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteFailure
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteFailureEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param reason of the event
+        ///</summary>
+        public string reason;
+
+        /// <summary>
+        /// Property to access param code of the event
+        ///</summary>
+        public int code;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteFailureEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteFailureEvent(int sessionId, string reason, int code) {
+            this.sessionId = sessionId;
+            this.reason = reason;
+            this.code = code;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteIncoming
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteIncomingEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param callerDisplayName of the event
+        ///</summary>
+        public string callerDisplayName;
+
+        /// <summary>
+        /// Property to access param caller of the event
+        ///</summary>
+        public string caller;
+
+        /// <summary>
+        /// Property to access param calleeDisplayName of the event
+        ///</summary>
+        public string calleeDisplayName;
+
+        /// <summary>
+        /// Property to access param callee of the event
+        ///</summary>
+        public string callee;
+
+        /// <summary>
+        /// Property to access param hasVideo of the event
+        ///</summary>
+        public int hasVideo;
+
+        /// <summary>
+        /// Property to access param audioCodecName of the event
+        ///</summary>
+        public string audioCodecName;
+
+        /// <summary>
+        /// Property to access param videoCodecName of the event
+        ///</summary>
+        public string videoCodecName;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteIncomingEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteIncomingEvent(int sessionId, string callerDisplayName, string caller, string calleeDisplayName, string callee, int hasVideo, string audioCodecName, string videoCodecName) {
+            this.sessionId = sessionId;
+            this.callerDisplayName = callerDisplayName;
+            this.caller = caller;
+            this.calleeDisplayName = calleeDisplayName;
+            this.callee = callee;
+            this.hasVideo = hasVideo;
+            this.audioCodecName = audioCodecName;
+            this.videoCodecName = videoCodecName;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteRinging
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteRingingEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param hasEarlyMedia of the event
+        ///</summary>
+        public int hasEarlyMedia;
+
+        /// <summary>
+        /// Property to access param hasVideo of the event
+        ///</summary>
+        public int hasVideo;
+
+        /// <summary>
+        /// Property to access param audioCodecName of the event
+        ///</summary>
+        public string audioCodecName;
+
+        /// <summary>
+        /// Property to access param videoCodecName of the event
+        ///</summary>
+        public string videoCodecName;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteRingingEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteRingingEvent(int sessionId, int hasEarlyMedia, int hasVideo, string audioCodecName, string videoCodecName) {
+            this.sessionId = sessionId;
+            this.hasEarlyMedia = hasEarlyMedia;
+            this.hasVideo = hasVideo;
+            this.audioCodecName = audioCodecName;
+            this.videoCodecName = videoCodecName;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:inviteUpdated
+    ///</summary>
+    public class _DValteRelCoreLibEvents_inviteUpdatedEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param hasVideo of the event
+        ///</summary>
+        public int hasVideo;
+
+        /// <summary>
+        /// Property to access param audioCodecName of the event
+        ///</summary>
+        public string audioCodecName;
+
+        /// <summary>
+        /// Property to access param videoCodecName of the event
+        ///</summary>
+        public string videoCodecName;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_inviteUpdatedEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_inviteUpdatedEvent(int sessionId, int hasVideo, string audioCodecName, string videoCodecName) {
+            this.sessionId = sessionId;
+            this.hasVideo = hasVideo;
+            this.audioCodecName = audioCodecName;
+            this.videoCodecName = videoCodecName;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:presenceContactOffline
+    ///</summary>
+    public class _DValteRelCoreLibEvents_presenceContactOfflineEvent {
+
+        /// <summary>
+        /// Property to access param fromDisplayName of the event
+        ///</summary>
+        public string fromDisplayName;
+
+        /// <summary>
+        /// Property to access param from of the event
+        ///</summary>
+        public string from;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_presenceContactOfflineEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_presenceContactOfflineEvent(string fromDisplayName, string from) {
+            this.fromDisplayName = fromDisplayName;
+            this.from = from;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:presenceContactOnline
+    ///</summary>
+    public class _DValteRelCoreLibEvents_presenceContactOnlineEvent {
+
+        /// <summary>
+        /// Property to access param fromDisplayName of the event
+        ///</summary>
+        public string fromDisplayName;
+
+        /// <summary>
+        /// Property to access param from of the event
+        ///</summary>
+        public string from;
+
+        /// <summary>
+        /// Property to access param stateText of the event
+        ///</summary>
+        public string stateText;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_presenceContactOnlineEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_presenceContactOnlineEvent(string fromDisplayName, string from, string stateText) {
+            this.fromDisplayName = fromDisplayName;
+            this.from = from;
+            this.stateText = stateText;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:presenceRecvSubscribe
+    ///</summary>
+    public class _DValteRelCoreLibEvents_presenceRecvSubscribeEvent {
+
+        /// <summary>
+        /// Property to access param subscribeId of the event
+        ///</summary>
+        public int subscribeId;
+
+        /// <summary>
+        /// Property to access param fromDisplayName of the event
+        ///</summary>
+        public string fromDisplayName;
+
+        /// <summary>
+        /// Property to access param from of the event
+        ///</summary>
+        public string from;
+
+        /// <summary>
+        /// Property to access param subject of the event
+        ///</summary>
+        public string subject;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_presenceRecvSubscribeEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_presenceRecvSubscribeEvent(int subscribeId, string fromDisplayName, string from, string subject) {
+            this.subscribeId = subscribeId;
+            this.fromDisplayName = fromDisplayName;
+            this.from = from;
+            this.subject = subject;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:receivedDtmfTone
+    ///</summary>
+    public class _DValteRelCoreLibEvents_receivedDtmfToneEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param tone of the event
+        ///</summary>
+        public int tone;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_receivedDtmfToneEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_receivedDtmfToneEvent(int sessionId, int tone) {
+            this.sessionId = sessionId;
+            this.tone = tone;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:receivedVideoStream
+    ///</summary>
+    public class _DValteRelCoreLibEvents_receivedVideoStreamEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param width of the event
+        ///</summary>
+        public int width;
+
+        /// <summary>
+        /// Property to access param height of the event
+        ///</summary>
+        public int height;
+
+        /// <summary>
+        /// Property to access param videoStream of the event
+        ///</summary>
+        public object videoStream;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_receivedVideoStreamEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_receivedVideoStreamEvent(int sessionId, int width, int height, object videoStream) {
+            this.sessionId = sessionId;
+            this.width = width;
+            this.height = height;
+            this.videoStream = videoStream;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:recvPagerMessage
+    ///</summary>
+    public class _DValteRelCoreLibEvents_recvPagerMessageEvent {
+
+        /// <summary>
+        /// Property to access param fromDisplayName of the event
+        ///</summary>
+        public string fromDisplayName;
+
+        /// <summary>
+        /// Property to access param from of the event
+        ///</summary>
+        public string from;
+
+        /// <summary>
+        /// Property to access param message of the event
+        ///</summary>
+        public string message;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_recvPagerMessageEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_recvPagerMessageEvent(string fromDisplayName, string from, string message) {
+            this.fromDisplayName = fromDisplayName;
+            this.from = from;
+            this.message = message;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:registerFailure
+    ///</summary>
+    public class _DValteRelCoreLibEvents_registerFailureEvent {
+
+        /// <summary>
+        /// Property to access param reason of the event
+        ///</summary>
+        public string reason;
+
+        /// <summary>
+        /// Property to access param code of the event
+        ///</summary>
+        public int code;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_registerFailureEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_registerFailureEvent(string reason, int code) {
+            this.reason = reason;
+            this.code = code;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:sendPagerMessageFailure
+    ///</summary>
+    public class _DValteRelCoreLibEvents_sendPagerMessageFailureEvent {
+
+        /// <summary>
+        /// Property to access param callerDisplayName of the event
+        ///</summary>
+        public string callerDisplayName;
+
+        /// <summary>
+        /// Property to access param caller of the event
+        ///</summary>
+        public string caller;
+
+        /// <summary>
+        /// Property to access param calleeDisplayName of the event
+        ///</summary>
+        public string calleeDisplayName;
+
+        /// <summary>
+        /// Property to access param callee of the event
+        ///</summary>
+        public string callee;
+
+        /// <summary>
+        /// Property to access param reason of the event
+        ///</summary>
+        public string reason;
+
+        /// <summary>
+        /// Property to access param code of the event
+        ///</summary>
+        public int code;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_sendPagerMessageFailureEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_sendPagerMessageFailureEvent(string callerDisplayName, string caller, string calleeDisplayName, string callee, string reason, int code) {
+            this.callerDisplayName = callerDisplayName;
+            this.caller = caller;
+            this.calleeDisplayName = calleeDisplayName;
+            this.callee = callee;
+            this.reason = reason;
+            this.code = code;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:sendPagerMessageSuccess
+    ///</summary>
+    public class _DValteRelCoreLibEvents_sendPagerMessageSuccessEvent {
+
+        /// <summary>
+        /// Property to access param callerDisplayName of the event
+        ///</summary>
+        public string callerDisplayName;
+
+        /// <summary>
+        /// Property to access param caller of the event
+        ///</summary>
+        public string caller;
+
+        /// <summary>
+        /// Property to access param calleeDisplayName of the event
+        ///</summary>
+        public string calleeDisplayName;
+
+        /// <summary>
+        /// Property to access param callee of the event
+        ///</summary>
+        public string callee;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_sendPagerMessageSuccessEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_sendPagerMessageSuccessEvent(string callerDisplayName, string caller, string calleeDisplayName, string callee) {
+            this.callerDisplayName = callerDisplayName;
+            this.caller = caller;
+            this.calleeDisplayName = calleeDisplayName;
+            this.callee = callee;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:transferRinging
+    ///</summary>
+    public class _DValteRelCoreLibEvents_transferRingingEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param hasVideo of the event
+        ///</summary>
+        public int hasVideo;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_transferRingingEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_transferRingingEvent(int sessionId, int hasVideo) {
+            this.sessionId = sessionId;
+            this.hasVideo = hasVideo;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:transferTrying
+    ///</summary>
+    public class _DValteRelCoreLibEvents_transferTryingEvent {
+
+        /// <summary>
+        /// Property to access param sessionId of the event
+        ///</summary>
+        public int sessionId;
+
+        /// <summary>
+        /// Property to access param referTo of the event
+        ///</summary>
+        public string referTo;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_transferTryingEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_transferTryingEvent(int sessionId, string referTo) {
+            this.sessionId = sessionId;
+            this.referTo = referTo;
+        }
+    }
+
+    /// <summary>
+    ///Class to support event _DValteRelCoreLibEvents_Event:waitingVoiceMessage
+    ///</summary>
+    public class _DValteRelCoreLibEvents_waitingVoiceMessageEvent {
+
+        /// <summary>
+        /// Property to access param messageAccount of the event
+        ///</summary>
+        public string messageAccount;
+
+        /// <summary>
+        /// Property to access param urgentNewMessageCount of the event
+        ///</summary>
+        public int urgentNewMessageCount;
+
+        /// <summary>
+        /// Property to access param urgentOldMessageCount of the event
+        ///</summary>
+        public int urgentOldMessageCount;
+
+        /// <summary>
+        /// Property to access param newMessageCount of the event
+        ///</summary>
+        public int newMessageCount;
+
+        /// <summary>
+        /// Property to access param oldMessageCount of the event
+        ///</summary>
+        public int oldMessageCount;
+
+        /// <summary>
+        /// constructor for _DValteRelCoreLibEvents_waitingVoiceMessageEvent
+        ///</summary>
+        public _DValteRelCoreLibEvents_waitingVoiceMessageEvent(string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount) {
+            this.messageAccount = messageAccount;
+            this.urgentNewMessageCount = urgentNewMessageCount;
+            this.urgentOldMessageCount = urgentOldMessageCount;
+            this.newMessageCount = newMessageCount;
+            this.oldMessageCount = oldMessageCount;
+        }
+    }
+
     #region Interface
 
     /// <summary>
