@@ -69,6 +69,30 @@ namespace Valdezo.SkypeVs
         {
             // デザイナでビルドした UI 要素を初期化します
             InitializeComponent();
+            skype = new SKYPE4COMLib.Skype();
+            skype.MessageStatus += new SKYPE4COMLib._ISkypeEvents_MessageStatusEventHandler(this.SkypeMessageStatusChanged);
+            skype.UserStatus += new SKYPE4COMLib._ISkypeEvents_UserStatusEventHandler(this.skype_UserStatus);
+            skype.ContactsFocused += new SKYPE4COMLib._ISkypeEvents_ContactsFocusedEventHandler(this.skype_ContactsFocused);
+            skype.ApplicationReceiving += new SKYPE4COMLib._ISkypeEvents_ApplicationReceivingEventHandler(this.skype_ApplicationReceiving);
+            skype.Attach();
+        }
+
+        /// <summary>
+        /// The tool window creates the control with itself as parent, which answers GetService.
+        /// </summary>
+        public SkypeStudioControl(SkypeStudioToolWindow parent) : this()
+        {
+            m_Parent = parent;
+        }
+
+        /// <summary>
+        /// Services are there once the control loads: advise the running document table so that
+        /// OnBeforeDocumentWindowShow runs.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            RDT.AdviseRunningDocTableEvents(this, out _rdtEventCookie);
         }
 
         protected override void Dispose(bool disposing)
@@ -76,6 +100,10 @@ namespace Valdezo.SkypeVs
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && _rdtEventCookie != 0)
+            {
+                RDT.UnadviseRunningDocTableEvents(_rdtEventCookie);
             }
             base.Dispose(disposing);
         }
@@ -139,6 +167,7 @@ namespace Valdezo.SkypeVs
             this.axSkypeContactList1.Size = new Size(333, 354);
             this.axSkypeContactList1.TabIndex = 7;
             this.axSkypeContactList1.SelectionChange += new AxSKYPECONTACTSLib._DSkypeContactListEvents_SelectionChangeEventHandler(this.axSkypeContactList1_SelectionChange);
+            this.axSkypeContactList1.OnlineStatusChange += new AxSKYPECONTACTSLib._DSkypeContactListEvents_OnlineStatusChangeEventHandler(this.axSkypeContactList1_OnlineStatusChange);
             // 
             // htmlRichTextBox1
             // 
@@ -171,6 +200,7 @@ namespace Valdezo.SkypeVs
             this.btnSendSelectTest.Name = "btnSendSelectTest";
             this.btnSendSelectTest.Size = new Size(92, 22);
             this.btnSendSelectTest.Text = "Send select text";
+            this.btnSendSelectTest.Click += new EventHandler(this.btnSendSelectTest_Click);
             // 
             // SkypeStudioControl
             // 
