@@ -22,6 +22,7 @@ namespace Tests
     {
         public readonly ServiceProvider Services = new ServiceProvider();
         public readonly Form Window = new Form();
+        public readonly SkypeStudioToolWindow ToolWindow;
         public readonly Control Control;
         public readonly List<ChatMessage> Sent = new List<ChatMessage>();
         public readonly TextView View = new TextView();
@@ -38,7 +39,8 @@ namespace Tests
                 }
             };
             watcher.Attach();
-            Control = (Control)new SkypeStudioToolWindow(Services).Window;
+            ToolWindow = new SkypeStudioToolWindow(Services);
+            Control = (Control)ToolWindow.Window;
             Window.Controls.Add(Control);
             Window.Show();
             Services.RunningDocumentTable.RegisterAndLockDocument(0, "Program.cs", null, VSConstants.VSITEMID_NIL, IntPtr.Zero, out Document);
@@ -180,6 +182,18 @@ namespace Tests
                 studio.Services.RunningDocumentTable.ShowDocumentWindow(studio.Document, new WindowFrame(null));
                 studio.EditorCommand("int answer = 42;", 4, 0);
                 Assert.True(studio.SendSelection.Enabled);
+            }
+        }
+
+        [Fact]
+        public void AClosedToolWindowNoLongerWatchesDocumentWindows()
+        {
+            using (var studio = new Studio())
+            {
+                studio.ToolWindow.Dispose();
+                Assert.True(studio.Control.IsDisposed);
+                studio.Services.RunningDocumentTable.ShowDocumentWindow(studio.Document, new WindowFrame(new CodeWindow(studio.View)));
+                studio.EditorCommand("int answer = 42;", 4, 6);
             }
         }
 
