@@ -160,11 +160,9 @@ namespace SKYPE4COMLib
             attached.Clear();
         }
 
-        public static User AddFriend(string handle, string fullName, string aliases)
+        public static void AddFriend(string handle, string fullName, string aliases)
         {
-            var user = new User(handle, fullName, aliases);
-            friends.Add(user);
-            return user;
+            friends.Add(new User(handle, fullName, aliases));
         }
 
         /// <summary>
