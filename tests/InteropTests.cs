@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +31,16 @@ namespace Tests
             Assert.Equal("timeout", seenReason);
             Assert.Equal(408, seenCode);
             Assert.Equal("handled", reason);
+        }
+
+        [Fact]
+        public void ValteRelCoreLibClassMethodsAreAllInternalCallsAsTheFrameworkLoaderRequires()
+        {
+            var methods = typeof(ValsaVia.ValteRelCoreLibClass).GetMethods(
+                BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            Assert.NotEmpty(methods);
+            Assert.All(methods, m => Assert.True(
+                (m.GetMethodImplementationFlags() & MethodImplAttributes.InternalCall) != 0, m.Name));
         }
     }
 }

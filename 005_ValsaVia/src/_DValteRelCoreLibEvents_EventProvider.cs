@@ -328,6 +328,8 @@ namespace ValsaVia {
                     m_aEventSinkHelpers = null;
                 }
             }
+            catch (Exception) {
+            }
             finally {
                 if (lockTaken) {
                     System.Threading.Monitor.Exit(this);
