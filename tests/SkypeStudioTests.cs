@@ -220,6 +220,7 @@ namespace Tests
         {
             using (var studio = new Studio())
             {
+                Assert.Null(studio.Services.OutputWindow.General);
                 SkypeClient.ChangeUserStatus(TUserStatus.cusAway);
                 SkypeClient.FocusContacts("alice");
                 SkypeClient.ReceiveApplicationStreams();

@@ -257,7 +257,12 @@ namespace Valdezo.SkypeVs
             var _outputWindow = GetService(typeof(SVsOutputWindow)) as IVsOutputWindow;
             Guid guidGeneral = VSConstants.GUID_OutWindowGeneralPane;
             IVsOutputWindowPane pane;
-            _outputWindow.GetPane(ref guidGeneral, out pane);
+            // The General pane is not there until someone creates it.
+            if (ErrorHandler.Failed(_outputWindow.GetPane(ref guidGeneral, out pane)))
+            {
+                _outputWindow.CreatePane(ref guidGeneral, "General", 1, 0);
+                _outputWindow.GetPane(ref guidGeneral, out pane);
+            }
             pane.OutputString(str);
         }
 

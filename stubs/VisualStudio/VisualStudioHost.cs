@@ -37,11 +37,11 @@ namespace VisualStudioHost
     }
 
     /// <summary>
-    /// The Output window, with its General pane.
+    /// The Output window, with its General pane, which is not there until it is created.
     /// </summary>
     public class OutputWindow : IVsOutputWindow
     {
-        public OutputWindowPane General { get; } = new OutputWindowPane();
+        public OutputWindowPane General { get; private set; }
 
         public int GetPane(ref Guid rguidPane, out IVsOutputWindowPane ppPane)
         {
@@ -49,7 +49,15 @@ namespace VisualStudioHost
             return ppPane != null ? VSConstants.S_OK : VSConstants.E_FAIL;
         }
 
-        public int CreatePane(ref Guid rguidPane, string pszPaneName, int fInitVisible, int fClearWithSolution) => throw new NotImplementedException();
+        public int CreatePane(ref Guid rguidPane, string pszPaneName, int fInitVisible, int fClearWithSolution)
+        {
+            if (rguidPane != VSConstants.GUID_OutWindowGeneralPane)
+            {
+                return VSConstants.E_NOTIMPL;
+            }
+            General = new OutputWindowPane();
+            return VSConstants.S_OK;
+        }
 
         public int DeletePane(ref Guid rguidPane) => throw new NotImplementedException();
     }
