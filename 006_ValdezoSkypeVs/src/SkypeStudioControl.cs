@@ -459,6 +459,7 @@ namespace Valdezo.SkypeVs
 
             // New doc is code window, so handle new view.
             IVsCodeWindow window = (IVsCodeWindow)Marshal.GetObjectForIUnknown(view);
+            Marshal.Release(view);
             IVsTextView textView = null;
             window.GetPrimaryView(out textView);
             this.HandleTextViewChange(textView);
@@ -472,6 +473,10 @@ namespace Valdezo.SkypeVs
             // The file name is read only after the new view has been hooked.
             this.RDT.GetDocumentInfo(docCookie, out cookie, out readLocks, out editLocks, out fileName,
                  out iVsHierarchy, out itemId, out docData);
+            if (docData != IntPtr.Zero)
+            {
+                Marshal.Release(docData);
+            }
             this.m_FileName = fileName;
 
             return VSConstants.S_OK;
