@@ -107,22 +107,22 @@ namespace ValsaVia
         /// caller's variable; a handler should leave them alone unless it means to change what the
         /// caller sees.
         /// </summary>
-        public void registerFailure(ref string a, int b)
+        public void registerFailure(ref string reason, int code)
         {
             if ((this.m_registerFailureDelegate != null))
             {
                 // Any exception thrown by the handler passes straight back into the native caller,
                 // because nothing here catches it.
-                this.m_registerFailureDelegate(ref a, b);
+                this.m_registerFailureDelegate(ref reason, code);
                 return;
             }
         }
         
-        public void inviteTrying(int a)
+        public void inviteTrying(int sessionId)
         {
             if ((this.m_inviteTryingDelegate != null))
             {
-                this.m_inviteTryingDelegate(a);
+                this.m_inviteTryingDelegate(sessionId);
                 return;
             }
         }
@@ -132,33 +132,33 @@ namespace ValsaVia
         /// the letters does nothing to the binding, but reordering them would send each value to
         /// the wrong handler parameter.
         /// </summary>
-        public void inviteRinging(int a, int b, int c, ref string d, ref string e)
+        public void inviteRinging(int sessionId, int hasEarlyMedia, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteRingingDelegate != null))
             {
-                this.m_inviteRingingDelegate(a, b, c, ref d, ref e);
+                this.m_inviteRingingDelegate(sessionId, hasEarlyMedia, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
         
         /// <summary>
-        /// Ints and strings are interleaved here, with b, e and f being strings; this order has to
-        /// stay in step with the handler's delegate type.
+        /// Ints and strings are interleaved here, with reason and the two codec names being strings;
+        /// this order has to stay in step with the handler's delegate type.
         /// </summary>
-        public void inviteAnswered(int a, ref string b, int c, int d, ref string e, ref string f)
+        public void inviteAnswered(int sessionId, ref string reason, int code, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteAnsweredDelegate != null))
             {
-                this.m_inviteAnsweredDelegate(a, ref b, c, d, ref e, ref f);
+                this.m_inviteAnsweredDelegate(sessionId, ref reason, code, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
         
-        public void inviteFailure(int a, ref string b, int c)
+        public void inviteFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_inviteFailureDelegate != null))
             {
-                this.m_inviteFailureDelegate(a, ref b, c);
+                this.m_inviteFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
@@ -167,154 +167,154 @@ namespace ValsaVia
         /// Only the int argument is forwarded. A handler that keeps per-call state keyed on this
         /// value can drop it here, since the shown code raises no later event for it.
         /// </summary>
-        public void inviteClosed(int a)
+        public void inviteClosed(int sessionId)
         {
             if ((this.m_inviteClosedDelegate != null))
             {
-                this.m_inviteClosedDelegate(a);
+                this.m_inviteClosedDelegate(sessionId);
                 return;
             }
         }
         
-        public void inviteUpdated(int a, int b, ref string c, ref string d)
+        public void inviteUpdated(int sessionId, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteUpdatedDelegate != null))
             {
-                this.m_inviteUpdatedDelegate(a, b, ref c, ref d);
+                this.m_inviteUpdatedDelegate(sessionId, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
         
-        public void inviteUasConnected(int a)
+        public void inviteUasConnected(int sessionId)
         {
             if ((this.m_inviteUasConnectedDelegate != null))
             {
-                this.m_inviteUasConnectedDelegate(a);
+                this.m_inviteUasConnectedDelegate(sessionId);
                 return;
             }
         }
         
-        public void inviteUacConnected(int a)
+        public void inviteUacConnected(int sessionId)
         {
             if ((this.m_inviteUacConnectedDelegate != null))
             {
-                this.m_inviteUacConnectedDelegate(a);
+                this.m_inviteUacConnectedDelegate(sessionId);
                 return;
             }
         }
         
-        public void inviteBeginForward(ref string a)
+        public void inviteBeginForward(ref string forwardingTo)
         {
             if ((this.m_inviteBeginForwardDelegate != null))
             {
-                this.m_inviteBeginForwardDelegate(ref a);
+                this.m_inviteBeginForwardDelegate(ref forwardingTo);
                 return;
             }
         }
         
-        public void remoteHold(int a)
+        public void remoteHold(int sessionId)
         {
             if ((this.m_remoteHoldDelegate != null))
             {
-                this.m_remoteHoldDelegate(a);
+                this.m_remoteHoldDelegate(sessionId);
                 return;
             }
         }
         
-        public void remoteUnHold(int a)
+        public void remoteUnHold(int sessionId)
         {
             if ((this.m_remoteUnHoldDelegate != null))
             {
-                this.m_remoteUnHoldDelegate(a);
+                this.m_remoteUnHoldDelegate(sessionId);
                 return;
             }
         }
         
         /// <summary>
-        /// Only b is passed by ref; a stays a plain int both in this method and in the delegate
-        /// call.
+        /// Only referTo is passed by ref; sessionId stays a plain int both in this method and in the
+        /// delegate call.
         /// </summary>
-        public void transferTrying(int a, ref string b)
+        public void transferTrying(int sessionId, ref string referTo)
         {
             if ((this.m_transferTryingDelegate != null))
             {
-                this.m_transferTryingDelegate(a, ref b);
+                this.m_transferTryingDelegate(sessionId, ref referTo);
                 return;
             }
         }
         
-        public void transferRinging(int a, int b)
+        public void transferRinging(int sessionId, int hasVideo)
         {
             if ((this.m_transferRingingDelegate != null))
             {
-                this.m_transferRingingDelegate(a, b);
+                this.m_transferRingingDelegate(sessionId, hasVideo);
                 return;
             }
         }
         
-        public void PASVTransferSuccess(int a, int b)
+        public void PASVTransferSuccess(int sessionId, int hasVideo)
         {
             if ((this.m_PASVTransferSuccessDelegate != null))
             {
-                this.m_PASVTransferSuccessDelegate(a, b);
+                this.m_PASVTransferSuccessDelegate(sessionId, hasVideo);
                 return;
             }
         }
         
-        public void ACTVTransferSuccess(int a)
+        public void ACTVTransferSuccess(int sessionId)
         {
             if ((this.m_ACTVTransferSuccessDelegate != null))
             {
-                this.m_ACTVTransferSuccessDelegate(a);
+                this.m_ACTVTransferSuccessDelegate(sessionId);
                 return;
             }
         }
         
-        public void ACTVTransferFailure(int a, ref string b, int c)
+        public void ACTVTransferFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_ACTVTransferFailureDelegate != null))
             {
-                this.m_ACTVTransferFailureDelegate(a, ref b, c);
+                this.m_ACTVTransferFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
         
-        public void recvPagerMessage(ref string a, ref string b, ref string c)
+        public void recvPagerMessage(ref string fromDisplayName, ref string from, ref string message)
         {
             if ((this.m_recvPagerMessageDelegate != null))
             {
-                this.m_recvPagerMessageDelegate(ref a, ref b, ref c);
+                this.m_recvPagerMessageDelegate(ref fromDisplayName, ref from, ref message);
                 return;
             }
         }
         
         /// <summary>
-        /// The first five parameters are strings and only the last one, f, is an int; keep it in
+        /// The first five parameters are strings and only the last one, code, is an int; keep it in
         /// that position when changing either signature.
         /// </summary>
-        public void sendPagerMessageFailure(ref string a, ref string b, ref string c, ref string d, ref string e, int f)
+        public void sendPagerMessageFailure(ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee, ref string reason, int code)
         {
             if ((this.m_sendPagerMessageFailureDelegate != null))
             {
-                this.m_sendPagerMessageFailureDelegate(ref a, ref b, ref c, ref d, ref e, f);
+                this.m_sendPagerMessageFailureDelegate(ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee, ref reason, code);
                 return;
             }
         }
         
-        public void sendPagerMessageSuccess(ref string a, ref string b, ref string c, ref string d)
+        public void sendPagerMessageSuccess(ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee)
         {
             if ((this.m_sendPagerMessageSuccessDelegate != null))
             {
-                this.m_sendPagerMessageSuccessDelegate(ref a, ref b, ref c, ref d);
+                this.m_sendPagerMessageSuccessDelegate(ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee);
                 return;
             }
         }
         
-        public void arrivedSignaling(int a, ref string b)
+        public void arrivedSignaling(int sessionId, ref string signaling)
         {
             if ((this.m_arrivedSignalingDelegate != null))
             {
-                this.m_arrivedSignalingDelegate(a, ref b);
+                this.m_arrivedSignalingDelegate(sessionId, ref signaling);
                 return;
             }
         }
@@ -323,65 +323,65 @@ namespace ValsaVia
         /// Shares its exact parameter shape with waitingFaxMessage below, so the compiler cannot
         /// catch a handler wired to the wrong one of the pair.
         /// </summary>
-        public void waitingVoiceMessage(ref string a, int b, int c, int d, int e)
+        public void waitingVoiceMessage(ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount)
         {
             if ((this.m_waitingVoiceMessageDelegate != null))
             {
-                this.m_waitingVoiceMessageDelegate(ref a, b, c, d, e);
+                this.m_waitingVoiceMessageDelegate(ref messageAccount, urgentNewMessageCount, urgentOldMessageCount, newMessageCount, oldMessageCount);
                 return;
             }
         }
         
-        public void waitingFaxMessage(ref string a, int b, int c, int d, int e)
+        public void waitingFaxMessage(ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount)
         {
             if ((this.m_waitingFaxMessageDelegate != null))
             {
-                this.m_waitingFaxMessageDelegate(ref a, b, c, d, e);
+                this.m_waitingFaxMessageDelegate(ref messageAccount, urgentNewMessageCount, urgentOldMessageCount, newMessageCount, oldMessageCount);
                 return;
             }
         }
         
-        public void receivedDtmfTone(int a, int b)
+        public void receivedDtmfTone(int sessionId, int tone)
         {
             if ((this.m_receivedDtmfToneDelegate != null))
             {
-                this.m_receivedDtmfToneDelegate(a, b);
+                this.m_receivedDtmfToneDelegate(sessionId, tone);
                 return;
             }
         }
         
-        public void presenceRecvSubscribe(int a, ref string b, ref string c, ref string d)
+        public void presenceRecvSubscribe(int subscribeId, ref string fromDisplayName, ref string from, ref string subject)
         {
             if ((this.m_presenceRecvSubscribeDelegate != null))
             {
-                this.m_presenceRecvSubscribeDelegate(a, ref b, ref c, ref d);
+                this.m_presenceRecvSubscribeDelegate(subscribeId, ref fromDisplayName, ref from, ref subject);
                 return;
             }
         }
         
-        public void presenceContactOnline(ref string a, ref string b, ref string c)
+        public void presenceContactOnline(ref string fromDisplayName, ref string from, ref string stateText)
         {
             if ((this.m_presenceContactOnlineDelegate != null))
             {
-                this.m_presenceContactOnlineDelegate(ref a, ref b, ref c);
+                this.m_presenceContactOnlineDelegate(ref fromDisplayName, ref from, ref stateText);
                 return;
             }
         }
         
-        public void presenceContactOffline(ref string a, ref string b)
+        public void presenceContactOffline(ref string fromDisplayName, ref string from)
         {
             if ((this.m_presenceContactOfflineDelegate != null))
             {
-                this.m_presenceContactOfflineDelegate(ref a, ref b);
+                this.m_presenceContactOfflineDelegate(ref fromDisplayName, ref from);
                 return;
             }
         }
         
-        public void PASVTransferFailure(int a, ref string b, int c)
+        public void PASVTransferFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_PASVTransferFailureDelegate != null))
             {
-                this.m_PASVTransferFailureDelegate(a, ref b, c);
+                this.m_PASVTransferFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
@@ -390,11 +390,11 @@ namespace ValsaVia
         /// d is a boxed object passed by ref. The handler has to cast it to whatever runtime type
         /// arrives; this method neither checks nor converts it.
         /// </summary>
-        public void receivedVideoStream(int a, int b, int c, ref object d)
+        public void receivedVideoStream(int sessionId, int width, int height, ref object videoStream)
         {
             if ((this.m_receivedVideoStreamDelegate != null))
             {
-                this.m_receivedVideoStreamDelegate(a, b, c, ref d);
+                this.m_receivedVideoStreamDelegate(sessionId, width, height, ref videoStream);
                 return;
             }
         }
@@ -403,11 +403,11 @@ namespace ValsaVia
         /// This is the longest signature, with eight parameters: ints at a and f and strings
         /// everywhere else. It is the easiest one to get wrong when editing.
         /// </summary>
-        public void inviteIncoming(int a, ref string b, ref string c, ref string d, ref string e, int f, ref string g, ref string h)
+        public void inviteIncoming(int sessionId, ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteIncomingDelegate != null))
             {
-                this.m_inviteIncomingDelegate(a, ref b, ref c, ref d, ref e, f, ref g, ref h);
+                this.m_inviteIncomingDelegate(sessionId, ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
@@ -416,29 +416,29 @@ namespace ValsaVia
         /// The payload arrives as an object by ref, as in receivedVideoStream. Any handler attached
         /// here runs once per delivery, so slow work inside it delays the caller.
         /// </summary>
-        public void receivedAudioStream(int a, ref object b)
+        public void receivedAudioStream(int streamType, ref object audioStream)
         {
             if ((this.m_receivedAudioStreamDelegate != null))
             {
-                this.m_receivedAudioStreamDelegate(a, ref b);
+                this.m_receivedAudioStreamDelegate(streamType, ref audioStream);
                 return;
             }
         }
         
-        public void receivedOptions(ref string a)
+        public void receivedOptions(ref string optionsMessage)
         {
             if ((this.m_receivedOptionsDelegate != null))
             {
-                this.m_receivedOptionsDelegate(ref a);
+                this.m_receivedOptionsDelegate(ref optionsMessage);
                 return;
             }
         }
         
-        public void receivedInfo(int a, ref string b)
+        public void receivedInfo(int sessionId, ref string infoMessage)
         {
             if ((this.m_receivedInfoDelegate != null))
             {
-                this.m_receivedInfoDelegate(a, ref b);
+                this.m_receivedInfoDelegate(sessionId, ref infoMessage);
                 return;
             }
         }
