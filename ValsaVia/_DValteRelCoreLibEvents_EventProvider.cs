@@ -121,21 +121,20 @@ namespace ValsaVia {
                 // A null list means no handler of any type is attached, either before the first
                 // add or after the last remove.
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     // This is the count before removal. A value of 1 here means the matching
                     // helper is the last one of any event type.
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    // Despite its name, cookie is a list index here, not the Advise cookie.
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Helpers attached for other events have this field null and are skipped.
                         if (((sinkHelper.m_registerSuccessDelegate != null) 
                                     && sinkHelper.m_registerSuccessDelegate.Equals(handler))) {
                             // The entry leaves the list before Unadvise, so it is gone even if
                             // Unadvise throws.
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             // The stored cookie ends only this helper's connection, and other
                             // handlers keep theirs.
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -204,15 +203,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_registerFailureDelegate != null) 
                                     && sinkHelper.m_registerFailureDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // More than one helper before removal means others remain, so the
                             // shared connection point must stay open.
@@ -274,15 +273,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteTryingDelegate != null) 
                                     && sinkHelper.m_inviteTryingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Keeps the connection open while other helpers exist. When this was
                             // the only helper, the code below releases it.
@@ -344,15 +343,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteRingingDelegate != null) 
                                     && sinkHelper.m_inviteRingingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The count was taken before RemoveAt, so a value of 1 identifies the
                             // last helper overall, not the last one for this event.
@@ -414,15 +413,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteAnsweredDelegate != null) 
                                     && sinkHelper.m_inviteAnsweredDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The connection point is shared by every event type, so it is
                             // released only when no helper of any kind is left.
@@ -484,15 +483,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteFailureDelegate != null) 
                                     && sinkHelper.m_inviteFailureDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The loop ends here after one removal, and the connection stays open
                             // for the helpers that remain.
@@ -554,15 +553,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteClosedDelegate != null) 
                                     && sinkHelper.m_inviteClosedDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers remain, so the loop stops and the point stays open.
                             if ((eventSinkCount > 1)) {
@@ -623,15 +622,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteUpdatedDelegate != null) 
                                     && sinkHelper.m_inviteUpdatedDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Only when this was the sole helper do the lines below release the
                             // connection point and clear both fields.
@@ -693,15 +692,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteUasConnectedDelegate != null) 
                                     && sinkHelper.m_inviteUasConnectedDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The count before removal was above 1, so other helpers still use the
                             // connection point.
@@ -763,15 +762,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteUacConnectedDelegate != null) 
                                     && sinkHelper.m_inviteUacConnectedDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The loop stops after the first match, and the point stays open
                             // because the list is not yet empty.
@@ -833,15 +832,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteBeginForwardDelegate != null) 
                                     && sinkHelper.m_inviteBeginForwardDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The shared connection is released below only when this removal
                             // emptied the list.
@@ -903,15 +902,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_remoteHoldDelegate != null) 
                                     && sinkHelper.m_remoteHoldDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers of any type keep the connection point alive, so the
                             // method returns here.
@@ -973,15 +972,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_remoteUnHoldDelegate != null) 
                                     && sinkHelper.m_remoteUnHoldDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // With a count of 1 before removal, the list is now empty, so the code
                             // falls through to release the point.
@@ -1043,15 +1042,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_transferTryingDelegate != null) 
                                     && sinkHelper.m_transferTryingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The connection point stays open while any helper remains.
                             if ((eventSinkCount > 1)) {
@@ -1112,15 +1111,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_transferRingingDelegate != null) 
                                     && sinkHelper.m_transferRingingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The stop after the first match also avoids reading indexes that
                             // shifted after RemoveAt.
@@ -1182,15 +1181,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PASVTransferSuccessDelegate != null) 
                                     && sinkHelper.m_PASVTransferSuccessDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The count taken before RemoveAt tells whether other helpers still
                             // need the connection point.
@@ -1252,15 +1251,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ACTVTransferSuccessDelegate != null) 
                                     && sinkHelper.m_ACTVTransferSuccessDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The point stays open because at least one other helper is still
                             // listed.
@@ -1322,15 +1321,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ACTVTransferFailureDelegate != null) 
                                     && sinkHelper.m_ACTVTransferFailureDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The connection point and the list are cleared below only when this
                             // was the last helper.
@@ -1392,15 +1391,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_recvPagerMessageDelegate != null) 
                                     && sinkHelper.m_recvPagerMessageDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers remain, so the shared connection point is kept.
                             if ((eventSinkCount > 1)) {
@@ -1461,15 +1460,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_sendPagerMessageFailureDelegate != null) 
                                     && sinkHelper.m_sendPagerMessageFailureDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The count was above 1 before removal, so the connection point stays
                             // in use.
@@ -1531,15 +1530,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_sendPagerMessageSuccessDelegate != null) 
                                     && sinkHelper.m_sendPagerMessageSuccessDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Release happens only when the removed helper was the only one, and
                             // the loop ends here otherwise.
@@ -1601,15 +1600,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_arrivedSignalingDelegate != null) 
                                     && sinkHelper.m_arrivedSignalingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The connection point is shared across all events and stays open
                             // while any helper is left.
@@ -1671,15 +1670,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_waitingVoiceMessageDelegate != null) 
                                     && sinkHelper.m_waitingVoiceMessageDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // A count of 1 before removal means the list just became empty, which
                             // leads to the release below.
@@ -1741,15 +1740,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_waitingFaxMessageDelegate != null) 
                                     && sinkHelper.m_waitingFaxMessageDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers still depend on the connection point, so it is kept
                             // open.
@@ -1811,15 +1810,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_receivedDtmfToneDelegate != null) 
                                     && sinkHelper.m_receivedDtmfToneDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The loop stops after one removal, and the point is released below
                             // only when nothing else is listed.
@@ -1881,15 +1880,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_presenceRecvSubscribeDelegate != null) 
                                     && sinkHelper.m_presenceRecvSubscribeDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // More than one helper before removal means the connection point must
                             // stay open.
@@ -1951,15 +1950,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_presenceContactOnlineDelegate != null) 
                                     && sinkHelper.m_presenceContactOnlineDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The shared point is kept while other helpers of any event type
                             // remain.
@@ -2021,15 +2020,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_presenceContactOfflineDelegate != null) 
                                     && sinkHelper.m_presenceContactOfflineDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The count before removal decides whether this was the last helper
                             // and the connection must be released.
@@ -2091,15 +2090,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PASVTransferFailureDelegate != null) 
                                     && sinkHelper.m_PASVTransferFailureDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers remain listed, so the method stops with the connection
                             // still open.
@@ -2161,15 +2160,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_receivedVideoStreamDelegate != null) 
                                     && sinkHelper.m_receivedVideoStreamDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The release below runs only when this removal emptied the list.
                             if ((eventSinkCount > 1)) {
@@ -2230,15 +2229,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_inviteIncomingDelegate != null) 
                                     && sinkHelper.m_inviteIncomingDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The connection point stays open for the remaining helpers, and the
                             // loop ends after this first match.
@@ -2300,15 +2299,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_receivedAudioStreamDelegate != null) 
                                     && sinkHelper.m_receivedAudioStreamDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // A count of 1 before removal means no helper is left, so the code
                             // falls through to release.
@@ -2370,15 +2369,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_receivedOptionsDelegate != null) 
                                     && sinkHelper.m_receivedOptionsDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other helpers still share the connection point, so it is kept.
                             if ((eventSinkCount > 1)) {
@@ -2439,15 +2438,15 @@ namespace ValsaVia {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((m_aEventSinkHelpers != null)) {
-                    int cookie;
+                    int index;
                     int eventSinkCount;
                     _DValteRelCoreLibEvents_SinkHelper sinkHelper;
                     eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < eventSinkCount); cookie = (cookie + 1)) {
-                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < eventSinkCount); index = (index + 1)) {
+                        sinkHelper = ((_DValteRelCoreLibEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_receivedInfoDelegate != null) 
                                     && sinkHelper.m_receivedInfoDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(cookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The point and list are released below only when the removed helper
                             // was the last of any type.
