@@ -20,11 +20,11 @@ namespace DeviceManagerLibLib
         private void Init()
         {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            System.Guid tmp_guid = new System.Guid(0x65fc5068, unchecked((short)0x92c0), 0x4a89, 0xb5, 0xe8, 0x21, 0x3a, 0xdf, 0xd4, 0xcd, 0x48);
+            System.Guid tmp_guid = typeof(_DDeviceManagerLibEvents).GUID;
             // Throws if the container has no connection point for this interface, leaving both
             // fields unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out RetVal);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)RetVal;
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new ArrayList();
         }
 

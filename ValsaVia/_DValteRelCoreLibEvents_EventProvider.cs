@@ -36,27 +36,11 @@ namespace ValsaVia {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // This is the identifier of the outgoing event interface to connect to. It must match
             // what the source exposes, or FindConnectionPoint throws.
-            System.Guid tmpGuid = new System.Guid(new byte[] {
-                        78,
-                        27,
-                        172,
-                        69,
-                        42,
-                        152,
-                        59,
-                        73,
-                        167,
-                        36,
-                        114,
-                        62,
-                        186,
-                        130,
-                        46,
-                        131});
+            System.Guid tmpGuid = typeof(_DValteRelCoreLibEvents).GUID;
             // A throw here leaves both the connection point and the list null, so the next add
             // calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // The list is created only after the connection point was found, so the two are
             // non-null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
