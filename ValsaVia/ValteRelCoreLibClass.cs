@@ -8,7 +8,7 @@ namespace ValsaVia {
     [GuidAttribute("8AFD27BB-912F-4166-8C96-4265C588DFE8")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("ValsaVia._DValteRelCoreLibEvents\0\0")]
-    [TypeLibTypeAttribute(((short)(34)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public partial class ValteRelCoreLibClass : _DValteRelCoreLib, ValteRelCoreLib, _DValteRelCoreLibEvents_Event {
         
         /// <summary>
