@@ -766,17 +766,14 @@ namespace AxSKYPE4COMLib
             paramsArray[2] = "";
             paramsArray[3] = false;
             paramsArray[4] = 30000;
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
             // GetMethod looks up by name only. ISkype must declare exactly one member called
             // get_Command, or this throws AmbiguousMatchException. If there is none,
             // dispatchMethod is null and the Invoke below throws NullReferenceException.
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_Command");
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_Command");
             // Unlike the direct call in the five-argument overload, an exception raised by the
             // component arrives wrapped in TargetInvocationException. A non-Command result fails
             // the cast with InvalidCastException, and a null result is returned as null.
-            SKYPE4COMLib.Command ret = ((SKYPE4COMLib.Command)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            return (SKYPE4COMLib.Command)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -849,13 +846,10 @@ namespace AxSKYPE4COMLib
             paramsArray[0] = targetNumbers;
             paramsArray[1] = messageText;
             paramsArray[2] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
             // Uses the same by-name lookup as get_Command, so the same single-member rule and
             // exception wrapping apply.
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("SendSms");
-            SKYPE4COMLib.SmsMessage ret = ((SKYPE4COMLib.SmsMessage)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("SendSms");
+            return (SKYPE4COMLib.SmsMessage)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.SmsMessage SendSms(string targetNumbers, string messageText, string replyToNumber)
@@ -920,12 +914,9 @@ namespace AxSKYPE4COMLib
             // wrapped.
             object[] paramsArray = new object[1];
             paramsArray[0] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
             // By-name lookup, so ISkype must have exactly one get_Chat member.
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_Chat");
-            SKYPE4COMLib.Chat ret = ((SKYPE4COMLib.Chat)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_Chat");
+            return (SKYPE4COMLib.Chat)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.Chat get_Chat(string name)
@@ -1048,12 +1039,10 @@ namespace AxSKYPE4COMLib
             object[] paramsArray = new object[2];
             paramsArray[0] = "ALL";
             paramsArray[1] = ((SKYPE4COMLib.TCallHistory)(0));
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("ClearCallHistory");
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("ClearCallHistory");
             // Invoke's return value is ignored because the method is void. Component errors still
             // arrive wrapped in TargetInvocationException.
-            dispatchMethod.Invoke(this.ocx, varParameters);
+            dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void ClearCallHistory(string username, SKYPE4COMLib.TCallHistory type)
@@ -1084,11 +1073,8 @@ namespace AxSKYPE4COMLib
             // get_Greeting("") send the same argument.
             object[] paramsArray = new object[1];
             paramsArray[0] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_Greeting");
-            SKYPE4COMLib.Voicemail ret = ((SKYPE4COMLib.Voicemail)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_Greeting");
+            return (SKYPE4COMLib.Voicemail)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.Voicemail get_Greeting(string username)
@@ -1193,11 +1179,8 @@ namespace AxSKYPE4COMLib
             // send the same argument; only exception wrapping differs.
             object[] paramsArray = new object[1];
             paramsArray[0] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_Calls");
-            SKYPE4COMLib.CallCollection ret = ((SKYPE4COMLib.CallCollection)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_Calls");
+            return (SKYPE4COMLib.CallCollection)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.CallCollection get_Calls(string target)
@@ -1218,11 +1201,8 @@ namespace AxSKYPE4COMLib
             // The single target slot is filled with an empty string, as in get_Calls above.
             object[] paramsArray = new object[1];
             paramsArray[0] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_Messages");
-            SKYPE4COMLib.ChatMessageCollection ret = ((SKYPE4COMLib.ChatMessageCollection)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_Messages");
+            return (SKYPE4COMLib.ChatMessageCollection)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.ChatMessageCollection get_Messages(string target)
@@ -1268,11 +1248,8 @@ namespace AxSKYPE4COMLib
             paramsArray[1] = "";
             paramsArray[2] = "";
             paramsArray[3] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("PlaceCall");
-            SKYPE4COMLib.Call ret = ((SKYPE4COMLib.Call)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("PlaceCall");
+            return (SKYPE4COMLib.Call)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.Call PlaceCall(string target, string target2, string target3, string target4)
@@ -1303,11 +1280,8 @@ namespace AxSKYPE4COMLib
             // send the same argument.
             object[] paramsArray = new object[1];
             paramsArray[0] = "";
-            object[] varParameters = paramsArray;
-            System.Type ccFine = typeof(SKYPE4COMLib.ISkype);
-            System.Reflection.MethodInfo dispatchMethod = ccFine.GetMethod("get_User");
-            SKYPE4COMLib.User ret = ((SKYPE4COMLib.User)(dispatchMethod.Invoke(this.ocx, varParameters)));
-            return ret;
+            System.Reflection.MethodInfo dispatchMethod = typeof(SKYPE4COMLib.ISkype).GetMethod("get_User");
+            return (SKYPE4COMLib.User)dispatchMethod.Invoke(this.ocx, paramsArray);
         }
         
         public virtual SKYPE4COMLib.User get_User(string username)
