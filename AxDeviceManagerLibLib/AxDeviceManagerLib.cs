@@ -31,8 +31,7 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("initialize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.initialize();
-            return returnValue;
+            return this.ocx.initialize();
         }
         public virtual void unInitialize() {
             if ((this.ocx == null)) {
@@ -44,8 +43,7 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getVideoDeviceNums", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getVideoDeviceNums();
-            return returnValue;
+            return this.ocx.getVideoDeviceNums();
         }
         /// <summary>
         /// The control fills deviceName through the ref argument, and the int result comes straight
@@ -55,8 +53,7 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getVideoDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getVideoDeviceName(deviceId, ref deviceName);
-            return returnValue;
+            return this.ocx.getVideoDeviceName(deviceId, ref deviceName);
         }
         public virtual void showCameraPropertyWindow(int parentWindow, int deviceId) {
             if ((this.ocx == null)) {
@@ -71,8 +68,7 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("startVideoPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.startVideoPreview(hwnd, deviceId, x, y, width, height);
-            return returnValue;
+            return this.ocx.startVideoPreview(hwnd, deviceId, x, y, width, height);
         }
         public virtual void stopVideoPreview() {
             if ((this.ocx == null)) {
@@ -84,43 +80,37 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioInputDeviceNums", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioInputDeviceNums();
-            return returnValue;
+            return this.ocx.getAudioInputDeviceNums();
         }
         public virtual int getAudioOutputDeviceNums() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioOutputDeviceNums", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioOutputDeviceNums();
-            return returnValue;
+            return this.ocx.getAudioOutputDeviceNums();
         }
         public virtual int getAudioInputDeviceName(int deviceId, ref string deviceName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioInputDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioInputDeviceName(deviceId, ref deviceName);
-            return returnValue;
+            return this.ocx.getAudioInputDeviceName(deviceId, ref deviceName);
         }
         public virtual int getAudioOutputDeviceName(int deviceId, ref string deviceName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioOutputDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioOutputDeviceName(deviceId, ref deviceName);
-            return returnValue;
+            return this.ocx.getAudioOutputDeviceName(deviceId, ref deviceName);
         }
         public virtual int getAudioInputVolume(int deviceId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioInputVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioInputVolume(deviceId);
-            return returnValue;
+            return this.ocx.getAudioInputVolume(deviceId);
         }
         public virtual int getAudioOutputVolume(int deviceId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getAudioOutputVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getAudioOutputVolume(deviceId);
-            return returnValue;
+            return this.ocx.getAudioOutputVolume(deviceId);
         }
         public virtual void setAudioInputVolume(int deviceId, int volume) {
             if ((this.ocx == null)) {
@@ -153,8 +143,7 @@ namespace AxDeviceManagerLibLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getLocalIP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.getLocalIP(index, ref ip);
-            return returnValue;
+            return this.ocx.getLocalIP(index, ref ip);
         }
         /// <summary>
         /// Both numbers come back only through the ref arguments; nothing is returned.
