@@ -52,12 +52,12 @@ namespace Valdezo.SkypeVs
             get
             {
                 // Throws rather than returning null, so callers need no null check.
-                IVsRunningDocumentTable RDT = (IVsRunningDocumentTable)GetService(typeof(SVsRunningDocumentTable));
-                if (RDT == null)
+                IVsRunningDocumentTable rdt = (IVsRunningDocumentTable)GetService(typeof(SVsRunningDocumentTable));
+                if (rdt == null)
                 {
                     throw new Exception("Couldn't obtain RDT");
                 }
-                return RDT;
+                return rdt;
             }
         }
 
@@ -254,14 +254,14 @@ namespace Valdezo.SkypeVs
         private void WriteToOutput(string str)
         {
             // The string is written as given; no line break is added.
-            var _outputWindow = GetService(typeof(SVsOutputWindow)) as IVsOutputWindow;
+            var outputWindow = GetService(typeof(SVsOutputWindow)) as IVsOutputWindow;
             Guid guidGeneral = VSConstants.GUID_OutWindowGeneralPane;
             IVsOutputWindowPane pane;
             // The General pane is not there until someone creates it.
-            if (ErrorHandler.Failed(_outputWindow.GetPane(ref guidGeneral, out pane)))
+            if (ErrorHandler.Failed(outputWindow.GetPane(ref guidGeneral, out pane)))
             {
-                _outputWindow.CreatePane(ref guidGeneral, "General", 1, 0);
-                _outputWindow.GetPane(ref guidGeneral, out pane);
+                outputWindow.CreatePane(ref guidGeneral, "General", 1, 0);
+                outputWindow.GetPane(ref guidGeneral, out pane);
             }
             pane.OutputString(str);
         }
