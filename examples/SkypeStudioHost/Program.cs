@@ -70,7 +70,7 @@ static class Program
     static void RunCommand(TextBox editor, TextView view, VSConstants.VSStd2KCmdID command)
     {
         view.Text = editor.Text;
-        view.Select(editor.SelectionStart, editor.SelectionLength);
+        view.Select(editor.SelectionStart, editor.SelectedText.Length);
         view.Exec(VSConstants.VSStd2K, (uint)command);
     }
 }
